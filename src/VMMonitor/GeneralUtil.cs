@@ -33,7 +33,7 @@ namespace VMMonitor
         /// <summary>
         /// memory warning and critical thresholds
         /// </summary>
-        public static int memCrit = 60, memWarn = 80;
+        public static int memCrit = 80, memWarn = 60;
 
         /// <summary>
         /// Refresh interval in minutes, default is 15 minutes

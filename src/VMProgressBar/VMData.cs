@@ -14,6 +14,8 @@ namespace VMProgressBar
         private float netRx;
         private float netTx;
         private bool powerOn;
+        private bool powerSuspended;
+        private float uptime;
         private Vim25Api.ManagedObjectReference vm;
         private string vmn = "";
         private string gos = "";
@@ -44,6 +46,8 @@ namespace VMProgressBar
         public float NetRx { get { return netRx; } set { netRx = value; } }
         public float NetTx { get { return netTx; } set { netTx = value; } }
         public bool PowerOn { get { return powerOn; } set { powerOn = value; } }
+        public bool PowerSuspended { get { return powerSuspended; } set { powerSuspended = value; } }
+        public float Uptime { get { return uptime; } set { uptime = value; } }
         /// <summary>
         /// Returns a new six-element array in the order cpu, disk, mem, netRx, netTx, power; power
         /// is 1 when on, 0 when off. DiskRead, DiskWrite and the names are not included.

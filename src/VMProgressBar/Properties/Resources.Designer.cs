@@ -240,6 +240,26 @@ namespace VMProgressBar.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap network_RX {
+            get {
+                object obj = ResourceManager.GetObject("network_RX", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap network_TX {
+            get {
+                object obj = ResourceManager.GetObject("network_TX", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap reds {
             get {
                 object obj = ResourceManager.GetObject("reds", resourceCulture);
@@ -273,6 +293,36 @@ namespace VMProgressBar.Properties {
         internal static System.Drawing.Bitmap SettingsPressed {
             get {
                 object obj = ResourceManager.GetObject("SettingsPressed", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap suspended {
+            get {
+                object obj = ResourceManager.GetObject("suspended", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap uptimeGreen {
+            get {
+                object obj = ResourceManager.GetObject("uptimeGreen", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap uptimeGrey {
+            get {
+                object obj = ResourceManager.GetObject("uptimeGrey", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
