@@ -32,12 +32,14 @@ namespace VMMonitor
             this.ClientSize = new Size(376, 600);
 
             this.pic_Refresh = new PictureBox();
+            this.pic_Refresh.Name = "pic_Refresh";
             this.pic_Refresh.Location = new Point(4, 2);
             this.pic_Refresh.Size = new Size(20, 20);
             this.pic_Refresh.Image = Resources.green_S;
             this.pic_Refresh.Click += new EventHandler(this.pic_Refresh_Click);
 
             this.pic_Settings = new PictureBox();
+            this.pic_Settings.Name = "pic_Settings";
             this.pic_Settings.Location = new Point(28, 2);
             this.pic_Settings.Size = new Size(20, 20);
             this.pic_Settings.Image = Resources.Settings;
