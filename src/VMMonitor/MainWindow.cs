@@ -145,10 +145,7 @@ namespace VMMonitor
         {
             VMHostDetails vmhd = (VMHostDetails)this.panelHosts[sd];
             sd.setHostNameVersion(vmhd.VMServerName, vmhd.VMServerVersion);
-            sd.graph_CPU.Warning = GeneralUtil.getCpuWarning();
-            sd.graph_CPU.Critical = GeneralUtil.getCpuCritical();
-            sd.graph_Mem.Warning = GeneralUtil.getMemWarning();
-            sd.graph_Mem.Critical = GeneralUtil.getMemCritical();
+            applyThresholds(sd.graph_CPU, sd.graph_Mem);
             sd.ServerData = vmhd.ServerData;
             sd.TotalVM = vmhd.vmList.Count;
             int up = 0;
@@ -167,10 +164,7 @@ namespace VMMonitor
             {
                 VMDetails vm = new VMDetails();
                 vm.ParentHostName = vmhd.HostName;
-                vm.cpuGraph.Warning = GeneralUtil.getCpuWarning();
-                vm.cpuGraph.Critical = GeneralUtil.getCpuCritical();
-                vm.memGraph.Warning = GeneralUtil.getMemWarning();
-                vm.memGraph.Critical = GeneralUtil.getMemCritical();
+                applyThresholds(vm.cpuGraph, vm.memGraph);
                 vm.vmData = vd;
                 vm.ctrlExp += new VMDetails.ControlExpanded(this.layoutPanels);
                 vm.ctrlShrk += new VMDetails.ControlShrinked(this.layoutPanels);
@@ -183,6 +177,14 @@ namespace VMMonitor
             }
             sd.VmUpCount = up;
             this.layoutPanels(sd);
+        }
+
+        private static void applyThresholds(VMGraphProgressBar cpu, VMGraphProgressBar mem)
+        {
+            cpu.Warning = GeneralUtil.getCpuWarning();
+            cpu.Critical = GeneralUtil.getCpuCritical();
+            mem.Warning = GeneralUtil.getMemWarning();
+            mem.Critical = GeneralUtil.getMemCritical();
         }
 
         /// <summary>
