@@ -41,11 +41,11 @@ namespace VMMonitor
             Pen p = new Pen(borderColor);   
             // This fill runs after base.OnPaint and covers whatever the base drew, so only this
             // method's drawing shows.
-            g.FillRectangle(new SolidBrush(Color.White), new Rectangle(0, 0, Width, Height));
+            g.FillRectangle(Brushes.White, new Rectangle(0, 0, Width, Height));
 
             if (this.PasswordChar == '\0') 
             {
-                g.DrawString(this.Text, this.Font, new SolidBrush(Color.Black), new Point(0, 1));
+                g.DrawString(this.Text, this.Font, Brushes.Black, new Point(0, 1));
             }
             else
             {
@@ -56,12 +56,13 @@ namespace VMMonitor
                 for (int i = 0; i < textLength; i++)
                   pchar = pchar + this.PasswordChar;
             
-             g.DrawString(pchar, this.Font, new SolidBrush(Color.Black), new Point(0, 1));
+             g.DrawString(pchar, this.Font, Brushes.Black, new Point(0, 1));
             }
          
             // The border is drawn last so that it sits on top of the text.
             ControlPaint.DrawBorder(g, new Rectangle(0, 0, this.Width, this.Height),
                borderColor, ButtonBorderStyle.Solid);
+            p.Dispose();
 
         }
       

@@ -864,10 +864,6 @@ namespace VMMonitor
 
 		private void btn_CloseClick(object sender, System.EventArgs e)
 		{
-			// Unsubscribed first so that a close from here leaves cancel false; this also happens
-			// when validation below keeps the window open.
-			this.FormClosing -= new FormClosingEventHandler(this.ServerSettings_FormClosing);
-			
 			// Trimmed values are written back so the boxes show exactly what getVMHostList will
 			// use.
 			this.txt_HostName.Text = this.txt_HostName.Text.Trim();
@@ -878,6 +874,8 @@ namespace VMMonitor
 				DialogResult res = MessageBox.Show("Host details are not provided. Close the window anyway ? ", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				if(res == DialogResult.Yes)
 				{
+					// Unsubscribed before each close from here, so it leaves cancel false.
+					this.FormClosing -= new FormClosingEventHandler(this.ServerSettings_FormClosing);
 					this.Close();
 				}
 				// Returning on No keeps the window open for editing.
@@ -888,6 +886,7 @@ namespace VMMonitor
 				MessageBox.Show("Both the host names are the same ");
 				return;
 			}
+			this.FormClosing -= new FormClosingEventHandler(this.ServerSettings_FormClosing);
 			this.Close();
 		}
 
@@ -966,7 +965,10 @@ namespace VMMonitor
 			gp.CloseFigure();
 			Region = new Region(gp);
 
-			g.FillRectangle(new SolidBrush(Color.FromArgb(226, 226, 226)), new Rectangle(2, 30, this.Width-4, this.Height-90));
+			using (Brush b = new SolidBrush(Color.FromArgb(226, 226, 226)))
+				g.FillRectangle(b, new Rectangle(2, 30, this.Width-4, this.Height-90));
+			p.Dispose();
+			gp.Dispose();
 		}
 		
 		private void closePicBox_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -1004,8 +1006,8 @@ namespace VMMonitor
 				IntPtr hMenu;
 				hMenu = GetSystemMenu(this.Handle, false);
 				uint id = GetMenuItemID(hMenu, 4);
-				uint  Normal = GetMenuItemID(hMenu, 1);
-				uint  Maximized = GetMenuItemID(hMenu, 3);
+				uint  Normal = GetMenuItemID(hMenu, 0);
+				uint  Maximized = GetMenuItemID(hMenu, 4);
 				// Flags carry no MF_BYPOSITION, so the ids from GetMenuItemID are taken as command
 				// ids; 0x1 greys an item and 0x0 enables it. The items are found by position, so
 				// this depends on the system menu's item order.

@@ -79,6 +79,7 @@ namespace VMProgressBar
 				this.bottomColor, mode);
 			// filling
 			g.FillRectangle(gb,r);
+			gb.Dispose();
 		}
 	}
 }

@@ -142,7 +142,8 @@ namespace VMProgressBar
             Point endpoint = new Point(356, e.CellBounds.Height - 1);
             if (e.Column == 1 && e.Row == 0)
             {
-                e.Graphics.DrawLine(new Pen(Color.FromArgb(210, 210, 210)), startpoint, endpoint);
+                using (Pen p = new Pen(Color.FromArgb(210, 210, 210)))
+                    e.Graphics.DrawLine(p, startpoint, endpoint);
             }
         }
 
@@ -152,11 +153,12 @@ namespace VMProgressBar
             Rectangle r = e.CellBounds;
             if (e.Row % 2 == 0)
             {
-                g.FillRectangle(new SolidBrush(Color.FromArgb(245, 245, 245)), r);
+                using (Brush b = new SolidBrush(Color.FromArgb(245, 245, 245)))
+                    g.FillRectangle(b, r);
             }
             else
             {
-                g.FillRectangle(new SolidBrush(Color.White), r);
+                g.FillRectangle(Brushes.White, r);
             }
         }
 

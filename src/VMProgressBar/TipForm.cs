@@ -239,10 +239,14 @@ namespace VMProgressBar
 
         void TopPanel_MouseDown(object sender, MouseEventArgs e)
         {
+            // Only the left button drags, so a right click still reaches TopPanel_MouseClick.
             // Drops the mouse capture the control took on the press, so the caption message can
             // begin the move.
-            ReleaseCapture();
-            SendMessage((IntPtr)this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+            if (e.Button == MouseButtons.Left)
+            {
+                ReleaseCapture();
+                SendMessage((IntPtr)this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+            }
         }
 
 #pragma warning disable 0168
@@ -256,11 +260,12 @@ namespace VMProgressBar
                     return;
                 }
                 // Gets the form's own system menu without resetting it, then grays the item at
-                // position 1 and enables the one at position 3 before showing it.
+                // position 0 (Restore) and enables the one at position 4 (Maximize) before
+                // showing it.
                 IntPtr hMenu = GetSystemMenu(this.Handle, false);
                 uint uCloseItem = GetMenuItemID(hMenu, 4);
-                uint uRestoreItem = GetMenuItemID(hMenu, 1);
-                uint uMaximizeItem = GetMenuItemID(hMenu, 3);
+                uint uRestoreItem = GetMenuItemID(hMenu, 0);
+                uint uMaximizeItem = GetMenuItemID(hMenu, 4);
                 EnableMenuItem(hMenu, uRestoreItem, 0x1);
                 EnableMenuItem(hMenu, uMaximizeItem, 0x0);
                 // 0x0100 is TPM_RETURNCMD, so TrackPopupMenu returns the chosen command id, or

@@ -78,7 +78,8 @@ namespace VMProgressBar
             Point UpperRight = new Point(356, e.CellBounds.Height - 1);
             if (e.Column == 1 && e.Row == 0) 
             {
-                e.Graphics.DrawLine(new Pen(Color.FromArgb(210, 210, 210)), LowerLeft, UpperRight);
+                using (Pen p = new Pen(Color.FromArgb(210, 210, 210)))
+                    e.Graphics.DrawLine(p, LowerLeft, UpperRight);
             }
         }
 
@@ -90,12 +91,13 @@ namespace VMProgressBar
             if (e.Row % 2 == 0)
             {
 
-                g.FillRectangle(new SolidBrush(Color.FromArgb(245, 245, 245)), r);
+                using (Brush b = new SolidBrush(Color.FromArgb(245, 245, 245)))
+                    g.FillRectangle(b, r);
 
             }
             else
             {
-                g.FillRectangle(new SolidBrush(Color.White), r);
+                g.FillRectangle(Brushes.White, r);
             }
 
         }
@@ -234,8 +236,8 @@ namespace VMProgressBar
 				lbl_UptimeVal.Text = "Not Available";
 			}
 
-			vmGraph_CPU.Value = c;
 			c /= 100;
+			vmGraph_CPU.Value = c;
 			this.lbl_CPUPer.Text = c.ToString();
 
 			m /= 100;

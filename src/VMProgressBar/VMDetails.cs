@@ -30,6 +30,7 @@ namespace VMProgressBar
             System.Drawing.Drawing2D.LinearGradientBrush linearGradientBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(new Point(0, 0), new Size(r.Width, r.Height)), Color.FromArgb(207, 207, 207), Color.FromArgb(163, 170, 178), System.Drawing.Drawing2D.LinearGradientMode.Vertical);
 
             g.FillRectangle(linearGradientBrush, r);
+            linearGradientBrush.Dispose();
         }
 
         private void PaintBottomTableLayoutPanel(object sender, TableLayoutCellPaintEventArgs e)
@@ -40,9 +41,10 @@ namespace VMProgressBar
             // Even rows are light grey and odd rows are white. The labels and icons in each row
             // have the same BackColor set, so change both together.
             if(e.Row%2==0)
-                g.FillRectangle(new SolidBrush(Color.FromArgb(226,226,226)), r);
+                using (Brush b = new SolidBrush(Color.FromArgb(226,226,226)))
+                    g.FillRectangle(b, r);
             else
-                g.FillRectangle(new SolidBrush(Color.White), r);
+                g.FillRectangle(Brushes.White, r);
         }
 
         /// <summary>
@@ -176,8 +178,8 @@ namespace VMProgressBar
             }
 
             //resource monitor Graph-CPU/Memory
-            this.vmGraph_CPU.Value = c;
             c = c / 100;
+            this.vmGraph_CPU.Value = c;
             this.lbl_CPUPer.Text = c.ToString();
             m = m / 100;
             this.vmGraph_Memory.Value =m;

@@ -88,9 +88,9 @@ namespace VMProgressBar
             set
             {
                 pVal = value;
-                // Only the upper limit is enforced. The setter does not repaint, so a new value
-                // appears at the next paint.
+                // Only the upper limit is enforced. The bar repaints with the new value.
                 if (pVal > 100) { pVal = 100; };
+                Invalidate();
             }
         }
 
@@ -119,6 +119,7 @@ namespace VMProgressBar
                 // width, so it runs past the right edge, and the part outside the control is
                 // clipped.
                 g.FillRectangle(b2, progressValue, 0, this.Width, this.Height);
+                b1.Dispose(); b2.Dispose();
             }
             else if (val <= critical)
             {
@@ -128,6 +129,7 @@ namespace VMProgressBar
 
                 g.FillRectangle(b1, 0, 0, progressValue, this.Height);
                 g.FillRectangle(b2, progressValue, 0, this.Width, this.Height);
+                b1.Dispose(); b2.Dispose();
 
             }
             else
@@ -138,6 +140,7 @@ namespace VMProgressBar
 
                 g.FillRectangle(b1, 0, 0, progressValue, this.Height);
                 g.FillRectangle(b2, progressValue, 0, this.Width, this.Height);
+                b1.Dispose(); b2.Dispose();
 
             }
 

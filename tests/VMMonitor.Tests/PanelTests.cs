@@ -40,6 +40,18 @@ namespace VMMonitor.Tests
         }
 
         [Fact]
+        public void WholeFiguresInHundredthsFillTheVMGraphsInPercent()
+        {
+            VMData vd = new VMData();
+            vd.GuestOSName = "Linux";
+            VMDetails vm = new VMDetails();
+            vm.vmData = vd;
+            vm.setValues(5000, 3000, 1, 2);
+            Assert.Equal(new float[] { 50, 30 }, new float[] { vm.cpuGraph.Value, vm.memGraph.Value });
+            Assert.Equal("50", TestHost.Find<Label>(vm, "lbl_CPUPer").Text);
+        }
+
+        [Fact]
         public void ThresholdsColourTheGraph()
         {
             VMGraphProgressBar graph = new VMGraphProgressBar();
