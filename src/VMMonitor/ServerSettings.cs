@@ -1005,7 +1005,7 @@ namespace VMMonitor
 			{
 				IntPtr hMenu;
 				hMenu = GetSystemMenu(this.Handle, false);
-				uint id = GetMenuItemID(hMenu, 4);
+				uint id = GetMenuItemID(hMenu, 6);
 				uint  Normal = GetMenuItemID(hMenu, 0);
 				uint  Maximized = GetMenuItemID(hMenu, 4);
 				// Flags carry no MF_BYPOSITION, so the ids from GetMenuItemID are taken as command

@@ -263,7 +263,7 @@ namespace VMProgressBar
                 // position 0 (Restore) and enables the one at position 4 (Maximize) before
                 // showing it.
                 IntPtr hMenu = GetSystemMenu(this.Handle, false);
-                uint uCloseItem = GetMenuItemID(hMenu, 4);
+                uint uCloseItem = GetMenuItemID(hMenu, 6);
                 uint uRestoreItem = GetMenuItemID(hMenu, 0);
                 uint uMaximizeItem = GetMenuItemID(hMenu, 4);
                 EnableMenuItem(hMenu, uRestoreItem, 0x1);
