@@ -18,8 +18,8 @@ namespace VMMonitor
 		private System.Windows.Forms.Label lbl_Passwd1;
 		private System.Windows.Forms.TextBox txt_UserName;
 		private System.Windows.Forms.TextBox txt_Passwd;
+		private System.Windows.Forms.Button btn_Clear;
 		private System.Windows.Forms.Button btn_Connect;
-		private System.Windows.Forms.Button btn_Close;
 		private System.Windows.Forms.GroupBox groupBox1;
 		private System.Windows.Forms.GroupBox groupBox2;
 		private System.Windows.Forms.TextBox txt_Passwd2;
@@ -28,7 +28,7 @@ namespace VMMonitor
 		private System.Windows.Forms.Label lbl_Passwd2;
 		private System.Windows.Forms.Label lbl_UserName2;
 		private System.Windows.Forms.Label lbl_HostIp2;
-		private System.Windows.Forms.Button btn_Connect2;
+		private System.Windows.Forms.Button btn_Clear2;
 		private System.Windows.Forms.GroupBox groupBox4;
 		private System.Windows.Forms.TextBox txt_CpuWarn;
 		private System.Windows.Forms.Label lbl_CpuCrit;
@@ -101,15 +101,15 @@ namespace VMMonitor
 			this.lbl_Passwd1 = new System.Windows.Forms.Label();
 			this.txt_UserName = new System.Windows.Forms.TextBox();
 			this.txt_Passwd = new System.Windows.Forms.TextBox();
+			this.btn_Clear = new System.Windows.Forms.Button();
 			this.btn_Connect = new System.Windows.Forms.Button();
-			this.btn_Close = new System.Windows.Forms.Button();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
 			this.portText = new System.Windows.Forms.TextBox();
 			this.portLabel = new System.Windows.Forms.Label();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
 			this.portLabel2 = new System.Windows.Forms.Label();
 			this.portText2 = new System.Windows.Forms.TextBox();
-			this.btn_Connect2 = new System.Windows.Forms.Button();
+			this.btn_Clear2 = new System.Windows.Forms.Button();
 			this.txt_Passwd2 = new System.Windows.Forms.TextBox();
 			this.txt_UserName2 = new System.Windows.Forms.TextBox();
 			this.txt_HostName2 = new System.Windows.Forms.TextBox();
@@ -208,29 +208,29 @@ namespace VMMonitor
 			this.txt_Passwd.TabIndex = 4;
 			this.toolTip.SetToolTip(this.txt_Passwd, "Please enter the password of VMWare Host 1");
 			// 
+			// btn_Clear
+			// 
+			this.btn_Clear.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.btn_Clear.Location = new System.Drawing.Point(193, 138);
+			this.btn_Clear.Name = "btn_Clear";
+			this.btn_Clear.Size = new System.Drawing.Size(75, 23);
+			this.btn_Clear.TabIndex = 16;
+			this.btn_Clear.Text = "Clear";
+			this.toolTip.SetToolTip(this.btn_Clear, "Click to clear the Host 1 details");
+			this.btn_Clear.UseVisualStyleBackColor = true;
+			// 
 			// btn_Connect
 			// 
+			this.btn_Connect.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(226)))), ((int)(((byte)(226)))));
 			this.btn_Connect.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.btn_Connect.Location = new System.Drawing.Point(193, 138);
+			this.btn_Connect.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.btn_Connect.Location = new System.Drawing.Point(392, 315);
 			this.btn_Connect.Name = "btn_Connect";
-			this.btn_Connect.Size = new System.Drawing.Size(75, 23);
-			this.btn_Connect.TabIndex = 16;
-			this.btn_Connect.Text = "Clear";
-			this.toolTip.SetToolTip(this.btn_Connect, "Click to clear the Host 1 details");
-			this.btn_Connect.UseVisualStyleBackColor = true;
-			// 
-			// btn_Close
-			// 
-			this.btn_Close.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(226)))), ((int)(((byte)(226)))));
-			this.btn_Close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.btn_Close.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.btn_Close.Location = new System.Drawing.Point(392, 315);
-			this.btn_Close.Name = "btn_Close";
-			this.btn_Close.Size = new System.Drawing.Size(83, 23);
-			this.btn_Close.TabIndex = 14;
-			this.btn_Close.Text = "Connect";
-			this.toolTip.SetToolTip(this.btn_Close, "Click to apply settings and connect to host(s)");
-			this.btn_Close.UseVisualStyleBackColor = false;
+			this.btn_Connect.Size = new System.Drawing.Size(83, 23);
+			this.btn_Connect.TabIndex = 14;
+			this.btn_Connect.Text = "Connect";
+			this.toolTip.SetToolTip(this.btn_Connect, "Click to apply settings and connect to host(s)");
+			this.btn_Connect.UseVisualStyleBackColor = false;
 			// 
 			// groupBox1
 			// 
@@ -241,7 +241,7 @@ namespace VMMonitor
 			this.groupBox1.Controls.Add(this.lbl_HostIp1);
 			this.groupBox1.Controls.Add(this.lbl_UserName1);
 			this.groupBox1.Controls.Add(this.txt_Passwd);
-			this.groupBox1.Controls.Add(this.btn_Connect);
+			this.groupBox1.Controls.Add(this.btn_Clear);
 			this.groupBox1.Controls.Add(this.lbl_Passwd1);
 			this.groupBox1.Controls.Add(this.txt_UserName);
 			this.groupBox1.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -277,7 +277,7 @@ namespace VMMonitor
 			this.groupBox2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(226)))), ((int)(((byte)(226)))));
 			this.groupBox2.Controls.Add(this.portLabel2);
 			this.groupBox2.Controls.Add(this.portText2);
-			this.groupBox2.Controls.Add(this.btn_Connect2);
+			this.groupBox2.Controls.Add(this.btn_Clear2);
 			this.groupBox2.Controls.Add(this.txt_Passwd2);
 			this.groupBox2.Controls.Add(this.txt_UserName2);
 			this.groupBox2.Controls.Add(this.txt_HostName2);
@@ -312,16 +312,16 @@ namespace VMMonitor
 			this.portText2.TabIndex = 6;
 			this.toolTip.SetToolTip(this.portText2, "Please enter the port number for Host 2");
 			// 
-			// btn_Connect2
+			// btn_Clear2
 			// 
-			this.btn_Connect2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.btn_Connect2.Location = new System.Drawing.Point(192, 138);
-			this.btn_Connect2.Name = "btn_Connect2";
-			this.btn_Connect2.Size = new System.Drawing.Size(75, 23);
-			this.btn_Connect2.TabIndex = 17;
-			this.btn_Connect2.Text = "Clear";
-			this.toolTip.SetToolTip(this.btn_Connect2, "Click to clear the Host 2 details");
-			this.btn_Connect2.UseVisualStyleBackColor = true;
+			this.btn_Clear2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.btn_Clear2.Location = new System.Drawing.Point(192, 138);
+			this.btn_Clear2.Name = "btn_Clear2";
+			this.btn_Clear2.Size = new System.Drawing.Size(75, 23);
+			this.btn_Clear2.TabIndex = 17;
+			this.btn_Clear2.Text = "Clear";
+			this.toolTip.SetToolTip(this.btn_Clear2, "Click to clear the Host 2 details");
+			this.btn_Clear2.UseVisualStyleBackColor = true;
 			// 
 			// txt_Passwd2
 			// 
@@ -631,7 +631,7 @@ namespace VMMonitor
 			this.Controls.Add(this.groupBox4);
 			this.Controls.Add(this.groupBox2);
 			this.Controls.Add(this.groupBox1);
-			this.Controls.Add(this.btn_Close);
+			this.Controls.Add(this.btn_Connect);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.Name = "ServerSettings";
@@ -756,8 +756,8 @@ namespace VMMonitor
 			this.txt_HostName.Enabled = false;
 			this.txt_UserName.Enabled = false;
 			this.txt_Passwd.Enabled = false;
-			this.btn_Close.Enabled = false;
 			this.btn_Connect.Enabled = false;
+			this.btn_Clear.Enabled = false;
 		}
 		
 		public void enableComponents() {
@@ -765,8 +765,8 @@ namespace VMMonitor
 			this.txt_HostName.Enabled = true;
 			this.txt_UserName.Enabled = true;
 			this.txt_Passwd.Enabled = true;
-			this.btn_Close.Enabled = true;
 			this.btn_Connect.Enabled = true;
+			this.btn_Clear.Enabled = true;
 		}
 		
 		//populates details from previous settings
@@ -857,12 +857,12 @@ namespace VMMonitor
 
 		public void addButtonEventHandlers()
 		{
-			this.btn_Close.Click += new System.EventHandler(this.btn_CloseClick);
 			this.btn_Connect.Click += new System.EventHandler(this.btn_ConnectClick);
-			this.btn_Connect2.Click += new System.EventHandler(this.btn_ConnectClick);
+			this.btn_Clear.Click += new System.EventHandler(this.btn_ClearClick);
+			this.btn_Clear2.Click += new System.EventHandler(this.btn_ClearClick);
 		}
 
-		private void btn_CloseClick(object sender, System.EventArgs e)
+		private void btn_ConnectClick(object sender, System.EventArgs e)
 		{
 			// Trimmed values are written back so the boxes show exactly what getVMHostList will
 			// use.
@@ -904,7 +904,7 @@ namespace VMMonitor
 				vmhd.UserName = this.txt_UserName.Text.Trim();
 				vmhd.Password = this.txt_Passwd.Text.Trim();
 				// Hashtable.Add throws ArgumentException on a duplicate key. This relies on
-				// btn_CloseClick having rejected equal host names, and that comparison is
+				// btn_ConnectClick having rejected equal host names, and that comparison is
 				// case-sensitive.
 				htResult.Add(vmhd.HostName, vmhd);
 			}
@@ -921,10 +921,10 @@ namespace VMMonitor
 			return htResult;
 		}
 		
-		private void btn_ConnectClick(object sender, System.EventArgs e)
+		private void btn_ClearClick(object sender, System.EventArgs e)
 		{
 			// Both Clear buttons share this handler; sender picks which host's fields are emptied.
-			if(sender.Equals(this.btn_Connect))
+			if(sender.Equals(this.btn_Clear))
 			{
 				this.txt_HostName.Text = "";
 				this.txt_UserName.Text = "";
@@ -932,7 +932,7 @@ namespace VMMonitor
 				this.portText.Text = "";
 				
 			}
-			else if(sender.Equals(this.btn_Connect2))
+			else if(sender.Equals(this.btn_Clear2))
 			{
 				this.txt_HostName2.Text = "";
 				this.txt_UserName2.Text = "";

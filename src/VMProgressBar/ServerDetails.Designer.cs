@@ -33,7 +33,7 @@ namespace VMProgressBar
         public int VmUpCount
         {
             get { return vmOnCount; }
-            set { vmOnCount = value;label8.Text = (vmOnCount) + " out of " + vmCount + " VirtualMachines are running"; }
+            set { vmOnCount = value;lbl_RunningVMs.Text = (vmOnCount) + " out of " + vmCount + " VirtualMachines are running"; }
         }
 
 
@@ -54,7 +54,7 @@ namespace VMProgressBar
         {
             graph_CPU.Value = sd.CPU / 100f;
             graph_Mem.Value = sd.MEM / 100f;
-            label1.Text = "Host : " + sd.name;
+            lbl_Title.Text = "Host : " + sd.name;
 
             lbl_CPUVal.Text = string.Format("{0:0.00}", graph_CPU.Value);
             lbl_MemVal.Text = string.Format("{0:0.00}", graph_Mem.Value);
@@ -247,7 +247,7 @@ namespace VMProgressBar
             this.lbl_NetRxVal = new System.Windows.Forms.Label();
             this.lbl_NetTxVal = new System.Windows.Forms.Label();
             this.lbl_DiskWriteVal = new System.Windows.Forms.Label();
-            this.label8 = new System.Windows.Forms.Label();
+            this.lbl_RunningVMs = new System.Windows.Forms.Label();
             this.lbl_CpuUnit = new System.Windows.Forms.Label();
             this.lbl_MemUnit = new System.Windows.Forms.Label();
             this.lbl_DrUnit = new System.Windows.Forms.Label();
@@ -255,7 +255,7 @@ namespace VMProgressBar
             this.lbl_NrUnit = new System.Windows.Forms.Label();
             this.lbl_NtUnit = new System.Windows.Forms.Label();
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
-            this.label1 = new VMProgressBar.GradientLabel();
+            this.lbl_Title = new VMProgressBar.GradientLabel();
             this.pic_UpDown = new VMProgressBar.GradientBGPictureBox();
             this.pic_Uptime = new VMProgressBar.GradientBGPictureBox();
             this.pic_Mem = new VMProgressBar.GradientBGPictureBox();
@@ -311,7 +311,7 @@ namespace VMProgressBar
             this.tlp_TopContainer.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 15F));
             this.tlp_TopContainer.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 69F));
             this.tlp_TopContainer.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 21F));
-            this.tlp_TopContainer.Controls.Add(this.label1, 1, 0);
+            this.tlp_TopContainer.Controls.Add(this.lbl_Title, 1, 0);
             this.tlp_TopContainer.Controls.Add(this.pic_UpDown, 4, 0);
             this.tlp_TopContainer.Controls.Add(this.pic_StatusOfTheServer, 0, 0);
             this.tlp_TopContainer.ForeColor = System.Drawing.Color.WhiteSmoke;
@@ -371,7 +371,7 @@ namespace VMProgressBar
             this.tlp_BottomContainer.Controls.Add(this.graph_Mem, 2, 2);
             this.tlp_BottomContainer.Controls.Add(this.lbl_DiskWriteVal, 3, 4);
             this.tlp_BottomContainer.Controls.Add(this.pic_ActiveVMs, 0, 8);
-            this.tlp_BottomContainer.Controls.Add(this.label8, 1, 8);
+            this.tlp_BottomContainer.Controls.Add(this.lbl_RunningVMs, 1, 8);
             this.tlp_BottomContainer.Controls.Add(this.pic_VM, 0, 0);
             this.tlp_BottomContainer.Controls.Add(this.graph_CPU, 2, 1);
             this.tlp_BottomContainer.Controls.Add(this.lbl_CpuUnit, 4, 1);
@@ -575,18 +575,18 @@ namespace VMProgressBar
             this.lbl_DiskWriteVal.TabIndex = 19;
             this.lbl_DiskWriteVal.Text = "label15";
             // 
-            // label8
+            // lbl_RunningVMs
             // 
-            this.label8.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.label8.AutoSize = true;
-            this.label8.BackColor = System.Drawing.Color.Transparent;
-            this.tlp_BottomContainer.SetColumnSpan(this.label8, 4);
-            this.label8.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont.FontFamily.ToString(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label8.Location = new System.Drawing.Point(39, 197);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(214, 15);
-            this.label8.TabIndex = 25;
-            this.label8.Text = "2 out of 5 VirtualMachines are running";
+            this.lbl_RunningVMs.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lbl_RunningVMs.AutoSize = true;
+            this.lbl_RunningVMs.BackColor = System.Drawing.Color.Transparent;
+            this.tlp_BottomContainer.SetColumnSpan(this.lbl_RunningVMs, 4);
+            this.lbl_RunningVMs.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont.FontFamily.ToString(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_RunningVMs.Location = new System.Drawing.Point(39, 197);
+            this.lbl_RunningVMs.Name = "lbl_RunningVMs";
+            this.lbl_RunningVMs.Size = new System.Drawing.Size(214, 15);
+            this.lbl_RunningVMs.TabIndex = 25;
+            this.lbl_RunningVMs.Text = "2 out of 5 VirtualMachines are running";
             // 
             // lbl_CpuUnit
             // 
@@ -658,22 +658,22 @@ namespace VMProgressBar
             this.lbl_NtUnit.TabIndex = 33;
             this.lbl_NtUnit.Text = "Kb/s";
             // 
-            // label1
+            // lbl_Title
             // 
-            this.label1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.label1.AutoSize = true;
-            this.label1.BackColor = System.Drawing.Color.Transparent;
-            this.label1.BottomColor = System.Drawing.Color.Transparent;
-            this.label1.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont.FontFamily.ToString(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
-            this.label1.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.label1.Location = new System.Drawing.Point(39, 5);
-            this.label1.Margin = new System.Windows.Forms.Padding(0, 5, 0, 5);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(81, 14);
-            this.label1.TabIndex = 2;
-            this.label1.Text = "Host Details";
-            this.label1.TopColor = System.Drawing.Color.Transparent;
+            this.lbl_Title.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lbl_Title.AutoSize = true;
+            this.lbl_Title.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_Title.BottomColor = System.Drawing.Color.Transparent;
+            this.lbl_Title.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont.FontFamily.ToString(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Title.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
+            this.lbl_Title.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.lbl_Title.Location = new System.Drawing.Point(39, 5);
+            this.lbl_Title.Margin = new System.Windows.Forms.Padding(0, 5, 0, 5);
+            this.lbl_Title.Name = "lbl_Title";
+            this.lbl_Title.Size = new System.Drawing.Size(81, 14);
+            this.lbl_Title.TabIndex = 2;
+            this.lbl_Title.Text = "Host Details";
+            this.lbl_Title.TopColor = System.Drawing.Color.Transparent;
             // 
             // pic_UpDown
             // 
@@ -901,7 +901,7 @@ namespace VMProgressBar
         private System.Windows.Forms.TableLayoutPanel tlp_FullContainer;
         public System.Windows.Forms.TableLayoutPanel tlp_TopContainer;
         public System.Windows.Forms.TableLayoutPanel tlp_BottomContainer;
-        private GradientLabel label1;
+        private GradientLabel lbl_Title;
         private GradientBGPictureBox pic_CPU;
         private GradientBGPictureBox pic_Mem;
         private GradientBGPictureBox pic_NetRx;
@@ -925,7 +925,7 @@ namespace VMProgressBar
         private GradientBGPictureBox pic_DiskRead;
         private GradientBGPictureBox pic_DiskWrite;
         private GradientBGPictureBox pic_ActiveVMs;
-        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label lbl_RunningVMs;
         private GradientBGPictureBox pic_VM;
         private System.Windows.Forms.Label lbl_CpuUnit;
         private System.Windows.Forms.Label lbl_MemUnit;

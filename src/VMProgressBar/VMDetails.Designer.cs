@@ -42,11 +42,11 @@ namespace VMProgressBar
 		private System.Windows.Forms.Label lbl_NetTxPer;
 		private System.Windows.Forms.TableLayoutPanel tlp_fullContainer;
 		private System.Windows.Forms.TableLayoutPanel tlp_TopContainer;
-		private VMProgressBar.GradientBGPictureBox pictureBox1;
-		private VMProgressBar.GradientBGPictureBox pictureBox2;
+		private VMProgressBar.GradientBGPictureBox pic_UpDown;
+		private VMProgressBar.GradientBGPictureBox pic_PowerState;
 		private System.Windows.Forms.PictureBox pic_HostIcon;
 		private System.Windows.Forms.Label lbl_HostOS;
-		private VMProgressBar.GradientLabel label1;
+		private VMProgressBar.GradientLabel lbl_Title;
 		private System.Windows.Forms.Label lbl_CpuUnit;
 		private System.Windows.Forms.Label lbl_MemUnit;
 		private System.Windows.Forms.Label lbl_NrUnit;
@@ -138,7 +138,7 @@ namespace VMProgressBar
 			//make expandable by default
 			this.Width = 356;
 			this.Height = 165;
-			pictureBox1.Image = Resources.expand1;
+			pic_UpDown.Image = Resources.expand1;
 		}
 
 		// construct/set CPUGraph
@@ -174,22 +174,22 @@ namespace VMProgressBar
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(VMDetails));
 			if (vmData.PowerOn)
 			{
-				label1.Text = "VM : " + vmData.name;
-				pictureBox2.Image = Resources.correct;
+				lbl_Title.Text = "VM : " + vmData.name;
+				pic_PowerState.Image = Resources.correct;
 				picBx_Uptime.Image = Resources.uptimeGreen;
 				lbl_UptimeVal.Text = setUptimeUnit();
 			}
 			else if (vmData.PowerSuspended)
 			{
-				label1.Text = "VM : " + vmData.name + "(Suspended)";
-				pictureBox2.Image = Resources.suspended;
+				lbl_Title.Text = "VM : " + vmData.name + "(Suspended)";
+				pic_PowerState.Image = Resources.suspended;
 				picBx_Uptime.Image = Resources.uptimeGrey;
 				lbl_UptimeVal.Text = "Not Available";
 			}
 			else
 			{
-				label1.Text = "VM : " + vmData.name + "(Off)";
-				pictureBox2.Image = Resources.wrong;
+				lbl_Title.Text = "VM : " + vmData.name + "(Off)";
+				pic_PowerState.Image = Resources.wrong;
 				picBx_Uptime.Image = Resources.uptimeGrey;
 				lbl_UptimeVal.Text = "Not Available";
 			}
@@ -216,22 +216,22 @@ namespace VMProgressBar
 
 			if (vmData.PowerOn)
 			{
-				label1.Text = "VM : " + vmData.name;
-				pictureBox2.Image = Resources.correct;
+				lbl_Title.Text = "VM : " + vmData.name;
+				pic_PowerState.Image = Resources.correct;
 				picBx_Uptime.Image = Resources.uptimeGreen;
 				lbl_UptimeVal.Text = setUptimeUnit();
 			}
 			else if (vmData.PowerSuspended)
 			{
-				label1.Text = "VM : " + vmData.name + "(Suspended)";
-				pictureBox2.Image = Resources.suspended;
+				lbl_Title.Text = "VM : " + vmData.name + "(Suspended)";
+				pic_PowerState.Image = Resources.suspended;
 				picBx_Uptime.Image = Resources.uptimeGrey;
 				lbl_UptimeVal.Text = "Not Available";
 			}
 			else
 			{
-				label1.Text = "VM : " + vmData.name + "(Off)";
-				pictureBox2.Image = Resources.wrong;
+				lbl_Title.Text = "VM : " + vmData.name + "(Off)";
+				pic_PowerState.Image = Resources.wrong;
 				picBx_Uptime.Image = Resources.uptimeGrey;
 				lbl_UptimeVal.Text = "Not Available";
 			}
@@ -325,8 +325,8 @@ namespace VMProgressBar
 		{
 		}
 
-		//picbox 1 : expand/collapse button
-		public void pictureBox1_Click(object sender, EventArgs e)
+		//expand/collapse button
+		public void pic_UpDown_Click(object sender, EventArgs e)
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(VMDetails));
 			//case : expanded
@@ -343,7 +343,7 @@ namespace VMProgressBar
 				tlp_fullContainer.Controls.Remove(tlp_BottomContainer);
 				tlp_fullContainer.Height = this.Height;
 				//change the icon
-				pictureBox1.Image = Resources.collapse1;
+				pic_UpDown.Image = Resources.collapse1;
 
 				// fire the event
 				//need to remove the reference in the tableLayoutPanel
@@ -367,7 +367,7 @@ namespace VMProgressBar
 					new RowStyle(SizeType.Absolute, 140));
 				tlp_fullContainer.Height = this.Height;
 				tlp_BottomContainer.Visible = true;
-				pictureBox1.Image = Resources.expand1;
+				pic_UpDown.Image = Resources.expand1;
 
 				//fire the event
 				if (ctrlExp != null)
@@ -378,7 +378,7 @@ namespace VMProgressBar
 			}
 		}
 
-		private void label1_Click(object sender, EventArgs e)
+		private void lbl_Title_Click(object sender, EventArgs e)
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(VMDetails));
 			//case : expanded
@@ -393,7 +393,7 @@ namespace VMProgressBar
 				tlp_fullContainer.Controls.Remove(tlp_BottomContainer);
 				tlp_fullContainer.Height = this.Height;
 				//change the icon
-				pictureBox1.Image = Resources.collapse1;
+				pic_UpDown.Image = Resources.collapse1;
 
 				// fire the event
 				//need to remove the reference in the tableLayoutPanel
@@ -417,7 +417,7 @@ namespace VMProgressBar
 					new RowStyle(SizeType.Absolute, 140));
 				tlp_fullContainer.Height = this.Height;
 				tlp_BottomContainer.Visible = true;
-				pictureBox1.Image = Resources.expand1;
+				pic_UpDown.Image = Resources.expand1;
 
 				//fire the event
 				if (ctrlExp != null)
@@ -443,7 +443,7 @@ namespace VMProgressBar
 				tlp_fullContainer.Controls.Remove(tlp_BottomContainer);
 				tlp_fullContainer.Height = this.Height;
 				//change the icon
-				pictureBox1.Image = Resources.collapse1;
+				pic_UpDown.Image = Resources.collapse1;
 
 				// fire the event
 				//need to remove the reference in the tableLayoutPanel
@@ -467,7 +467,7 @@ namespace VMProgressBar
 					new RowStyle(SizeType.Absolute, 140));
 				tlp_fullContainer.Height = this.Height;
 				tlp_BottomContainer.Visible = true;
-				pictureBox1.Image = Resources.expand1;
+				pic_UpDown.Image = Resources.expand1;
 
 				//fire the event
 				if (ctrlExp != null)
@@ -478,7 +478,7 @@ namespace VMProgressBar
 			}
 		}
 
-		private void pictureBox2_Click(object sender, EventArgs e)
+		private void pic_PowerState_Click(object sender, EventArgs e)
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(VMDetails));
 			//case : expanded
@@ -493,7 +493,7 @@ namespace VMProgressBar
 				tlp_fullContainer.Controls.Remove(tlp_BottomContainer);
 				tlp_fullContainer.Height = this.Height;
 				//change the icon
-				pictureBox1.Image = Resources.collapse1;
+				pic_UpDown.Image = Resources.collapse1;
 
 				// fire the event
 				//need to remove the reference in the tableLayoutPanel
@@ -517,7 +517,7 @@ namespace VMProgressBar
 					new RowStyle(SizeType.Absolute, 140));
 				tlp_fullContainer.Height = this.Height;
 				tlp_BottomContainer.Visible = true;
-				pictureBox1.Image = Resources.expand1;
+				pic_UpDown.Image = Resources.expand1;
 
 				//fire the event
 				if (ctrlExp != null)
@@ -579,9 +579,9 @@ namespace VMProgressBar
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.vmGraph_CPU = new VMProgressBar.VMGraphProgressBar();
             this.vmGraph_Memory = new VMProgressBar.VMGraphProgressBar();
-            this.pictureBox1 = new VMProgressBar.GradientBGPictureBox();
-            this.pictureBox2 = new VMProgressBar.GradientBGPictureBox();
-            this.label1 = new VMProgressBar.GradientLabel();
+            this.pic_UpDown = new VMProgressBar.GradientBGPictureBox();
+            this.pic_PowerState = new VMProgressBar.GradientBGPictureBox();
+            this.lbl_Title = new VMProgressBar.GradientLabel();
             this.tlp_BottomContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picBx_Uptime)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picBx_nRx)).BeginInit();
@@ -591,8 +591,8 @@ namespace VMProgressBar
             ((System.ComponentModel.ISupportInitialize)(this.picBx_cpu)).BeginInit();
             this.tlp_fullContainer.SuspendLayout();
             this.tlp_TopContainer.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_UpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_PowerState)).BeginInit();
             this.SuspendLayout();
             // 
             // tlp_BottomContainer
@@ -937,9 +937,9 @@ namespace VMProgressBar
             this.tlp_TopContainer.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 36F));
             this.tlp_TopContainer.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 296F));
             this.tlp_TopContainer.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 24F));
-            this.tlp_TopContainer.Controls.Add(this.pictureBox1, 2, 0);
-            this.tlp_TopContainer.Controls.Add(this.pictureBox2, 0, 0);
-            this.tlp_TopContainer.Controls.Add(this.label1, 1, 0);
+            this.tlp_TopContainer.Controls.Add(this.pic_UpDown, 2, 0);
+            this.tlp_TopContainer.Controls.Add(this.pic_PowerState, 0, 0);
+            this.tlp_TopContainer.Controls.Add(this.lbl_Title, 1, 0);
             this.tlp_TopContainer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tlp_TopContainer.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.tlp_TopContainer.Location = new System.Drawing.Point(0, 0);
@@ -987,54 +987,54 @@ namespace VMProgressBar
             this.vmGraph_Memory.Warning = 60;
             this.vmGraph_Memory.WarningColor = System.Drawing.Color.Orange;
             // 
-            // pictureBox1
+            // pic_UpDown
             // 
-            this.pictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.pictureBox1.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox1.BottomColor = System.Drawing.Color.Transparent;
-            this.pictureBox1.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.pictureBox1.Image = global::VMProgressBar.Properties.Resources.expand1;
-            this.pictureBox1.Location = new System.Drawing.Point(335, 6);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(18, 13);
-            this.pictureBox1.TabIndex = 1;
-            this.pictureBox1.TabStop = false;
-            this.toolTip.SetToolTip(this.pictureBox1, "Click to Collapse/Expand");
-            this.pictureBox1.TopColor = System.Drawing.Color.Transparent;
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pic_UpDown.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.pic_UpDown.BackColor = System.Drawing.Color.Transparent;
+            this.pic_UpDown.BottomColor = System.Drawing.Color.Transparent;
+            this.pic_UpDown.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.pic_UpDown.Image = global::VMProgressBar.Properties.Resources.expand1;
+            this.pic_UpDown.Location = new System.Drawing.Point(335, 6);
+            this.pic_UpDown.Name = "pic_UpDown";
+            this.pic_UpDown.Size = new System.Drawing.Size(18, 13);
+            this.pic_UpDown.TabIndex = 1;
+            this.pic_UpDown.TabStop = false;
+            this.toolTip.SetToolTip(this.pic_UpDown, "Click to Collapse/Expand");
+            this.pic_UpDown.TopColor = System.Drawing.Color.Transparent;
+            this.pic_UpDown.Click += new System.EventHandler(this.pic_UpDown_Click);
             // 
-            // pictureBox2
+            // pic_PowerState
             // 
-            this.pictureBox2.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.pictureBox2.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox2.BottomColor = System.Drawing.Color.Transparent;
-            this.pictureBox2.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.pictureBox2.Image = global::VMProgressBar.Properties.Resources.correct;
-            this.pictureBox2.Location = new System.Drawing.Point(10, 5);
-            this.pictureBox2.Margin = new System.Windows.Forms.Padding(1, 0, 0, 0);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new System.Drawing.Size(16, 15);
-            this.pictureBox2.TabIndex = 2;
-            this.pictureBox2.TabStop = false;
-            this.pictureBox2.TopColor = System.Drawing.Color.Transparent;
-            this.pictureBox2.Click += new System.EventHandler(this.pictureBox2_Click);
+            this.pic_PowerState.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.pic_PowerState.BackColor = System.Drawing.Color.Transparent;
+            this.pic_PowerState.BottomColor = System.Drawing.Color.Transparent;
+            this.pic_PowerState.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.pic_PowerState.Image = global::VMProgressBar.Properties.Resources.correct;
+            this.pic_PowerState.Location = new System.Drawing.Point(10, 5);
+            this.pic_PowerState.Margin = new System.Windows.Forms.Padding(1, 0, 0, 0);
+            this.pic_PowerState.Name = "pic_PowerState";
+            this.pic_PowerState.Size = new System.Drawing.Size(16, 15);
+            this.pic_PowerState.TabIndex = 2;
+            this.pic_PowerState.TabStop = false;
+            this.pic_PowerState.TopColor = System.Drawing.Color.Transparent;
+            this.pic_PowerState.Click += new System.EventHandler(this.pic_PowerState_Click);
             // 
-            // label1
+            // lbl_Title
             // 
-            this.label1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.label1.AutoEllipsis = true;
-            this.label1.BackColor = System.Drawing.Color.Transparent;
-            this.label1.BottomColor = System.Drawing.Color.Transparent;
-            this.label1.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont.FontFamily.ToString(), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
-            this.label1.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.label1.Location = new System.Drawing.Point(39, 4);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(290, 16);
-            this.label1.TabIndex = 4;
-            this.label1.Text = "VM Name";
-            this.label1.TopColor = System.Drawing.Color.Transparent;
-            this.label1.Click += new System.EventHandler(this.label1_Click);
+            this.lbl_Title.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lbl_Title.AutoEllipsis = true;
+            this.lbl_Title.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_Title.BottomColor = System.Drawing.Color.Transparent;
+            this.lbl_Title.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont.FontFamily.ToString(), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Title.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(30)))), ((int)(((byte)(30)))));
+            this.lbl_Title.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.lbl_Title.Location = new System.Drawing.Point(39, 4);
+            this.lbl_Title.Name = "lbl_Title";
+            this.lbl_Title.Size = new System.Drawing.Size(290, 16);
+            this.lbl_Title.TabIndex = 4;
+            this.lbl_Title.Text = "VM Name";
+            this.lbl_Title.TopColor = System.Drawing.Color.Transparent;
+            this.lbl_Title.Click += new System.EventHandler(this.lbl_Title_Click);
             // 
             // VMDetails
             // 
@@ -1056,8 +1056,8 @@ namespace VMProgressBar
             this.tlp_fullContainer.ResumeLayout(false);
             this.tlp_fullContainer.PerformLayout();
             this.tlp_TopContainer.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_UpDown)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_PowerState)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -95,7 +95,7 @@ namespace VMProgressBar
 
             // This icon matches the expanded state set above. The click handler switches it
             // between expand1 and collapse1.
-            this.pictureBox1.Image = Properties.Resources.expand1;
+            this.pic_UpDown.Image = Properties.Resources.expand1;
         }
         #endregion
 
@@ -134,13 +134,13 @@ namespace VMProgressBar
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VMDetails));
             if (vmData.PowerOn)
             {
-                label1.Text = vmData.name;
-                pictureBox2.Image = Properties.Resources.correct;
+                lbl_Title.Text = vmData.name;
+                pic_PowerState.Image = Properties.Resources.correct;
             }
             else
             {
-                label1.Text = vmData.name + "(Off)";
-                pictureBox2.Image = Properties.Resources.wrong;
+                lbl_Title.Text = vmData.name + "(Off)";
+                pic_PowerState.Image = Properties.Resources.wrong;
             }
             //resource monitor Graph-CPU/Memory
             c = c / 100;
@@ -168,13 +168,13 @@ namespace VMProgressBar
 
             if (vmData.PowerOn)
             {
-                label1.Text = vmData.name;
-                pictureBox2.Image = Properties.Resources.correct;
+                lbl_Title.Text = vmData.name;
+                pic_PowerState.Image = Properties.Resources.correct;
             }
             else 
             {
-                label1.Text = vmData.name + "(Off)";
-                pictureBox2.Image = Properties.Resources.wrong;
+                lbl_Title.Text = vmData.name + "(Off)";
+                pic_PowerState.Image = Properties.Resources.wrong;
             }
 
             //resource monitor Graph-CPU/Memory
@@ -217,7 +217,7 @@ namespace VMProgressBar
 
         #endregion
 
-        public void pictureBox1_Click(object sender, EventArgs e)
+        public void pic_UpDown_Click(object sender, EventArgs e)
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VMDetails));
 
@@ -234,7 +234,7 @@ namespace VMProgressBar
                 this.tlp_fullContainer.RowStyles.RemoveAt(1);
                 this.tlp_fullContainer.Controls.Remove(this.tlp_BottomContainer);
                 this.tlp_fullContainer.Height = this.Height;
-                this.pictureBox1.Image = Properties.Resources.collapse1;
+                this.pic_UpDown.Image = Properties.Resources.collapse1;
                 // Raised after the layout changes, so a handler already sees the collapsed Height
                 // of 25.
                 if (ctrlShrk != null)
@@ -252,7 +252,7 @@ namespace VMProgressBar
                 this.tlp_fullContainer.RowStyles.Add(new RowStyle(SizeType.Absolute, 115));
                 this.tlp_fullContainer.Height = this.Height;
                 this.tlp_BottomContainer.Visible = true;
-                this.pictureBox1.Image = Properties.Resources.expand1;
+                this.pic_UpDown.Image = Properties.Resources.expand1;
                 // Raised after the layout changes, so a handler already sees the expanded Height
                 // of 140.
                 if (ctrlExp != null)
@@ -295,15 +295,15 @@ namespace VMProgressBar
             this.lbl_NetTxPer = new System.Windows.Forms.Label();
             this.tlp_fullContainer = new System.Windows.Forms.TableLayoutPanel();
             this.tlp_TopContainer = new System.Windows.Forms.TableLayoutPanel();
-            this.label1 = new GradientLabel();
+            this.lbl_Title = new GradientLabel();
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.picBx_cpu = new System.Windows.Forms.PictureBox();
             this.picBx_nRx = new System.Windows.Forms.PictureBox();
             this.picBx_nTx = new System.Windows.Forms.PictureBox();
             this.pic_HostIcon = new System.Windows.Forms.PictureBox();
             this.picBx_mem = new System.Windows.Forms.PictureBox();
-            this.pictureBox1 = new GradientBGPictureBox();
-            this.pictureBox2 = new GradientBGPictureBox();
+            this.pic_UpDown = new GradientBGPictureBox();
+            this.pic_PowerState = new GradientBGPictureBox();
             this.tlp_BottomContainer.SuspendLayout();
             this.tlp_fullContainer.SuspendLayout();
             this.tlp_TopContainer.SuspendLayout();
@@ -312,8 +312,8 @@ namespace VMProgressBar
             ((System.ComponentModel.ISupportInitialize)(this.picBx_nTx)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_HostIcon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picBx_mem)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_UpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_PowerState)).BeginInit();
             this.SuspendLayout();
             // 
             // tlp_BottomContainer
@@ -577,9 +577,9 @@ namespace VMProgressBar
             this.tlp_TopContainer.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 26F));
             this.tlp_TopContainer.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 247F));
             this.tlp_TopContainer.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 48F));
-            this.tlp_TopContainer.Controls.Add(this.pictureBox1, 2, 0);
-            this.tlp_TopContainer.Controls.Add(this.pictureBox2, 0, 0);
-            this.tlp_TopContainer.Controls.Add(this.label1, 1, 0);
+            this.tlp_TopContainer.Controls.Add(this.pic_UpDown, 2, 0);
+            this.tlp_TopContainer.Controls.Add(this.pic_PowerState, 0, 0);
+            this.tlp_TopContainer.Controls.Add(this.lbl_Title, 1, 0);
             this.tlp_TopContainer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tlp_TopContainer.Location = new System.Drawing.Point(0, 0);
             this.tlp_TopContainer.Margin = new System.Windows.Forms.Padding(0);
@@ -590,20 +590,20 @@ namespace VMProgressBar
             this.tlp_TopContainer.TabIndex = 1;
             this.tlp_TopContainer.CellPaint += new System.Windows.Forms.TableLayoutCellPaintEventHandler(this.PaintTopTableLayoutPanel);
             // 
-            // label1
+            // lbl_Title
             // 
-            this.label1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.label1.AutoSize = true;
-            this.label1.BottomColor = System.Drawing.Color.FromArgb(163, 170, 178);
-            this.label1.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.ForeColor = System.Drawing.Color.Black;
-            this.label1.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.label1.Location = new System.Drawing.Point(29, 4);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(67, 16);
-            this.label1.TabIndex = 4;
-            this.label1.Text = "VM Name";
-            this.label1.TopColor = System.Drawing.Color.FromArgb(207, 207, 207);
+            this.lbl_Title.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lbl_Title.AutoSize = true;
+            this.lbl_Title.BottomColor = System.Drawing.Color.FromArgb(163, 170, 178);
+            this.lbl_Title.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Title.ForeColor = System.Drawing.Color.Black;
+            this.lbl_Title.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.lbl_Title.Location = new System.Drawing.Point(29, 4);
+            this.lbl_Title.Name = "lbl_Title";
+            this.lbl_Title.Size = new System.Drawing.Size(67, 16);
+            this.lbl_Title.TabIndex = 4;
+            this.lbl_Title.Text = "VM Name";
+            this.lbl_Title.TopColor = System.Drawing.Color.FromArgb(207, 207, 207);
             // 
             // picBx_cpu
             // 
@@ -662,32 +662,32 @@ namespace VMProgressBar
             this.picBx_mem.TabIndex = 5;
             this.picBx_mem.TabStop = false;
             // 
-            // pictureBox1
+            // pic_UpDown
             // 
-            this.pictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.pictureBox1.BottomColor = System.Drawing.Color.FromArgb(163, 170, 178);
-            this.pictureBox1.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.pictureBox1.Image = Properties.Resources.expand1;
-            this.pictureBox1.Location = new System.Drawing.Point(276, 3);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(42, 18);
-            this.pictureBox1.TabIndex = 1;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.TopColor = System.Drawing.Color.FromArgb(207, 207, 207);
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pic_UpDown.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.pic_UpDown.BottomColor = System.Drawing.Color.FromArgb(163, 170, 178);
+            this.pic_UpDown.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.pic_UpDown.Image = Properties.Resources.expand1;
+            this.pic_UpDown.Location = new System.Drawing.Point(276, 3);
+            this.pic_UpDown.Name = "pic_UpDown";
+            this.pic_UpDown.Size = new System.Drawing.Size(42, 18);
+            this.pic_UpDown.TabIndex = 1;
+            this.pic_UpDown.TabStop = false;
+            this.pic_UpDown.TopColor = System.Drawing.Color.FromArgb(207, 207, 207);
+            this.pic_UpDown.Click += new System.EventHandler(this.pic_UpDown_Click);
             // 
-            // pictureBox2
+            // pic_PowerState
             // 
-            this.pictureBox2.BottomColor = System.Drawing.Color.FromArgb(163, 170, 178);
-            this.pictureBox2.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.pictureBox2.Image = Properties.Resources.correct;
-            this.pictureBox2.Location = new System.Drawing.Point(0, 0);
-            this.pictureBox2.Margin = new System.Windows.Forms.Padding(0);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new System.Drawing.Size(26, 25);
-            this.pictureBox2.TabIndex = 2;
-            this.pictureBox2.TabStop = false;
-            this.pictureBox2.TopColor = System.Drawing.Color.FromArgb(207, 207, 207);
+            this.pic_PowerState.BottomColor = System.Drawing.Color.FromArgb(163, 170, 178);
+            this.pic_PowerState.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.pic_PowerState.Image = Properties.Resources.correct;
+            this.pic_PowerState.Location = new System.Drawing.Point(0, 0);
+            this.pic_PowerState.Margin = new System.Windows.Forms.Padding(0);
+            this.pic_PowerState.Name = "pic_PowerState";
+            this.pic_PowerState.Size = new System.Drawing.Size(26, 25);
+            this.pic_PowerState.TabIndex = 2;
+            this.pic_PowerState.TabStop = false;
+            this.pic_PowerState.TopColor = System.Drawing.Color.FromArgb(207, 207, 207);
             // 
             // VMDetails
             // 
@@ -710,8 +710,8 @@ namespace VMProgressBar
             ((System.ComponentModel.ISupportInitialize)(this.picBx_nTx)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_HostIcon)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picBx_mem)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_UpDown)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_PowerState)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -734,11 +734,11 @@ namespace VMProgressBar
         private System.Windows.Forms.Label lbl_NetTxPer;
         private System.Windows.Forms.TableLayoutPanel tlp_fullContainer;
         private System.Windows.Forms.TableLayoutPanel tlp_TopContainer;
-        private GradientBGPictureBox pictureBox1;
-        private GradientBGPictureBox pictureBox2;
+        private GradientBGPictureBox pic_UpDown;
+        private GradientBGPictureBox pic_PowerState;
         private System.Windows.Forms.PictureBox pic_HostIcon;
         private System.Windows.Forms.Label lbl_HostOS;
-        private GradientLabel label1;
+        private GradientLabel lbl_Title;
         private System.Windows.Forms.Label lbl_CpuUnit;
         private System.Windows.Forms.Label lbl_MemUnit;
         private System.Windows.Forms.Label lbl_NrUnit;

@@ -37,14 +37,14 @@ namespace VMMonitor.Tests
             List<UserControl> panels = TestHost.Panels(main);
             Assert.Equal(8, panels.Count);
             ServerDetails sd = (ServerDetails)panels[0];
-            Assert.Equal("Host : esx-lab-01", TestHost.Find<Label>(sd, "label1").Text);
+            Assert.Equal("Host : esx-lab-01", TestHost.Find<Label>(sd, "lbl_Title").Text);
             Assert.Equal("VMware ESX Server - 3.5.0", TestHost.Find<Label>(sd, "lbl_Name").Text);
             Assert.Equal("42.50", TestHost.Find<Label>(sd, "lbl_CPUVal").Text);
-            Assert.Equal("1 out of 3 VirtualMachines are running", TestHost.Find<Label>(sd, "label8").Text);
+            Assert.Equal("1 out of 3 VirtualMachines are running", TestHost.Find<Label>(sd, "lbl_RunningVMs").Text);
             VMDetails web = (VMDetails)panels[1];
-            Assert.Equal("VM : web01", TestHost.Find<Label>(web, "label1").Text);
+            Assert.Equal("VM : web01", TestHost.Find<Label>(web, "lbl_Title").Text);
             Assert.Equal("18.20", TestHost.Find<Label>(web, "lbl_CPUPer").Text);
-            Assert.Equal("VM : db01(Off)", TestHost.Find<Label>(panels[2], "label1").Text);
+            Assert.Equal("VM : db01(Off)", TestHost.Find<Label>(panels[2], "lbl_Title").Text);
             Assert.IsType<ServerDetails>(panels[4]);
             AssertStacked(panels);
             Assert.Contains(main.OwnedForms, f => f is TipForm);
@@ -67,7 +67,7 @@ namespace VMMonitor.Tests
                 TestHost.Find<TextBox>(ss, "txt_MemWarn").Text = "30";
                 TestHost.Find<TextBox>(ss, "txt_MemCrit").Text = "40";
                 TestHost.Find<TextBox>(ss, "txt_RefreshInterval").Text = "5";
-                TestHost.Find<Button>(ss, "btn_Close").PerformClick();
+                TestHost.Find<Button>(ss, "btn_Connect").PerformClick();
             });
             MainWindow main = Open();
 
@@ -107,14 +107,14 @@ namespace VMMonitor.Tests
             sd.pic_UpDown_Click(null, null);
             Assert.Equal(25, sd.Height);
             AssertStacked(TestHost.Panels(main));
-            web.pictureBox1_Click(null, null);
+            web.pic_UpDown_Click(null, null);
             Assert.Equal(25, web.Height);
             AssertStacked(TestHost.Panels(main));
 
             sd.pic_UpDown_Click(null, null);
             Assert.True(sd.Height > 25);
             AssertStacked(TestHost.Panels(main));
-            web.pictureBox1_Click(null, null);
+            web.pic_UpDown_Click(null, null);
             Assert.Equal(165, web.Height);
             AssertStacked(TestHost.Panels(main));
             main.Close();
@@ -133,8 +133,8 @@ namespace VMMonitor.Tests
             List<UserControl> panels = TestHost.Panels(main);
             Assert.Equal(4, panels.Count);
             Assert.Equal("91.00", TestHost.Find<Label>(panels[0], "lbl_CPUVal").Text);
-            Assert.Equal("2 out of 3 VirtualMachines are running", TestHost.Find<Label>(panels[0], "label8").Text);
-            Assert.Equal("VM : db01", TestHost.Find<Label>(panels[2], "label1").Text);
+            Assert.Equal("2 out of 3 VirtualMachines are running", TestHost.Find<Label>(panels[0], "lbl_RunningVMs").Text);
+            Assert.Equal("VM : db01", TestHost.Find<Label>(panels[2], "lbl_Title").Text);
             AssertStacked(panels);
             main.Close();
             TestHost.ResetInventory();

@@ -36,7 +36,7 @@ namespace VMMonitor.Tests
             vd.PowerSuspended = true;
             vm.vmData = vd;
             Assert.Equal("Not Available", TestHost.Find<Label>(vm, "lbl_UptimeVal").Text);
-            Assert.Equal("VM : web01(Suspended)", TestHost.Find<Label>(vm, "label1").Text);
+            Assert.Equal("VM : web01(Suspended)", TestHost.Find<Label>(vm, "lbl_Title").Text);
         }
 
         [Fact]
