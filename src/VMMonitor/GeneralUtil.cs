@@ -185,8 +185,7 @@ namespace VMMonitor
                 using (StreamWriter sw = new StreamWriter(file))
                 {
                     StringBuilder sb = new StringBuilder();
-                    ICollection keys = ht.Keys;
-                    foreach(String keyVal in keys)
+                    foreach(String keyVal in ht.Keys)
                     {
                         VMHostDetails vmhd = (VMHostDetails)ht[keyVal];
                         sb.Append(vmhd.HostName);

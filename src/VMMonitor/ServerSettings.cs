@@ -1005,14 +1005,13 @@ namespace VMMonitor
 			{
 				IntPtr hMenu;
 				hMenu = GetSystemMenu(this.Handle, false);
-				uint id = GetMenuItemID(hMenu, 6);
 				uint  Normal = GetMenuItemID(hMenu, 0);
 				uint  Maximized = GetMenuItemID(hMenu, 4);
 				// Flags carry no MF_BYPOSITION, so the ids from GetMenuItemID are taken as command
 				// ids; 0x1 greys an item and 0x0 enables it. The items are found by position, so
 				// this depends on the system menu's item order.
-				uint menuStat = EnableMenuItem(hMenu, Normal, 0x00000001);
-				menuStat = EnableMenuItem(hMenu, Maximized, 0x00000000);
+				EnableMenuItem(hMenu, Normal, 0x00000001);
+				EnableMenuItem(hMenu, Maximized, 0x00000000);
 				
 				uint TPM_LEFTALIGN = 0x0000; 
 				uint TPM_RETURNCMD = 0x0100; 

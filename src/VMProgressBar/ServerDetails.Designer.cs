@@ -83,9 +83,8 @@ namespace VMProgressBar
             long HOUR = 60 * 60;
             long MINUTE = 60;
             double uptime = sd.Uptime;
-            double temp = sd.Uptime;
             bool flag = false;
-            if (temp >= YEAR)
+            if (uptime >= YEAR)
             {
                 s = (int)(uptime / YEAR) + " years  ";
                 uptime %= YEAR;

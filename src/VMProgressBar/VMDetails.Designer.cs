@@ -171,7 +171,6 @@ namespace VMProgressBar
 		//Converts the float values and sets the format then sets the label text
 		public void setFloatValues(float c, float m, float nRx, float nTx)
 		{
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(VMDetails));
 			if (vmData.PowerOn)
 			{
 				lbl_Title.Text = "VM : " + vmData.name;
@@ -212,7 +211,6 @@ namespace VMProgressBar
 		// Sets the given ints as the label values
 		public void setValues(int c, int m, int nRx, int nTx)
 		{
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(VMDetails));
 
 			if (vmData.PowerOn)
 			{
@@ -260,10 +258,9 @@ namespace VMProgressBar
             long hour = 3600;
             long minutes = 60;
             double Even_Seconds=vmData.Uptime;
-            double Original_Seconds = vmData.Uptime;
             bool first = false;
            
-            if (Original_Seconds>=year)
+            if (Even_Seconds>=year)
             {
                 result = (int)(Even_Seconds / year) + " years  ";
                 Even_Seconds = Even_Seconds % year;
@@ -328,7 +325,6 @@ namespace VMProgressBar
 		//expand/collapse button
 		public void pic_UpDown_Click(object sender, EventArgs e)
 		{
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(VMDetails));
 			//case : expanded
 			if (tlp_BottomContainer.Visible == true)
 			{
@@ -380,7 +376,6 @@ namespace VMProgressBar
 
 		private void lbl_Title_Click(object sender, EventArgs e)
 		{
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(VMDetails));
 			//case : expanded
 			if (tlp_BottomContainer.Visible == true)
 			{
@@ -430,7 +425,6 @@ namespace VMProgressBar
 
 		private void tlp_TopContainer_Click(object sender, EventArgs e)
 		{
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(VMDetails));
 			//case : expanded
 			if (tlp_BottomContainer.Visible == true)
 			{
@@ -480,7 +474,6 @@ namespace VMProgressBar
 
 		private void pic_PowerState_Click(object sender, EventArgs e)
 		{
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(VMDetails));
 			//case : expanded
 			if (tlp_BottomContainer.Visible == true)
 			{

@@ -131,7 +131,6 @@ namespace VMProgressBar
         /// </summary>
         public void setFloatValues(float c, float m, float nRx, float nTx)
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VMDetails));
             if (vmData.PowerOn)
             {
                 lbl_Title.Text = vmData.name;
@@ -164,7 +163,6 @@ namespace VMProgressBar
         /// </summary>
         public void setValues(int c,int m,int nRx,int nTx)
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VMDetails));
 
             if (vmData.PowerOn)
             {
@@ -219,7 +217,6 @@ namespace VMProgressBar
 
         public void pic_UpDown_Click(object sender, EventArgs e)
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VMDetails));
 
             if (this.tlp_BottomContainer.Visible)
             {
@@ -276,7 +273,6 @@ namespace VMProgressBar
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VMDetails));
             this.tlp_BottomContainer = new System.Windows.Forms.TableLayoutPanel();
             this.lbl_Memory = new System.Windows.Forms.Label();
             this.lbl_NetworkRx = new System.Windows.Forms.Label();

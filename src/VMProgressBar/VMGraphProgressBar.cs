@@ -103,10 +103,9 @@ namespace VMProgressBar
             int val = (int)pVal;
             float progressValue = pVal;
 			
-            int width = this.Width;
             // This turns a percent into pixels: with the default width of 159 and a Value of 50,
             // the fill ends at 79.5.
-            progressValue = (progressValue * width) / 100;
+            progressValue = (progressValue * this.Width) / 100;
 
             if (val <= warn)
             {
