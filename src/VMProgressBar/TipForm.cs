@@ -20,9 +20,9 @@ namespace VMProgressBar
         #region Variables
 
         private Panel panel1;
-        private Label label1;
+        private Label productLinkLabel;
         private Label label2;
-        private RichTextBox richTextBox1;
+        private RichTextBox tipTextBox;
         private Panel TopPanel;
         private Label label3;
         private PictureBox closePicBox;
@@ -83,8 +83,8 @@ namespace VMProgressBar
         {
             ComponentResourceManager manager = new ComponentResourceManager(typeof(TipForm));
             this.panel1 = new Panel();
-            this.richTextBox1 = new RichTextBox();
-            this.label1 = new Label();
+            this.tipTextBox = new RichTextBox();
+            this.productLinkLabel = new Label();
             this.label2 = new Label();
             this.TopPanel = new Panel();
             this.closePicBox = new PictureBox();
@@ -96,39 +96,39 @@ namespace VMProgressBar
             this.panel2.SuspendLayout();
             this.SuspendLayout();
            this.panel1.BackColor = Color.FromArgb(226, 226, 226);
-           this.panel1.Controls.Add(this.richTextBox1);
+           this.panel1.Controls.Add(this.tipTextBox);
            this.panel1.Location = new Point(2, 30);
            this.panel1.Name = "panel1";
            this.panel1.Size = new Size(232, 80);
            this.panel1.TabIndex = 0;
 
-            this.richTextBox1.BackColor = Color.FromArgb(226, 226, 226);
-            this.richTextBox1.BorderStyle = BorderStyle.None;
-            this.richTextBox1.Cursor = Cursors.Default;
-            this.richTextBox1.Dock = DockStyle.Fill;
-            this.richTextBox1.Location = new Point(0, 0);
-            this.richTextBox1.Margin = new Padding(0, 0, 0, 0);
-            this.richTextBox1.Name = "richTextBox1";
-            this.richTextBox1.ReadOnly = true;
-            this.richTextBox1.Size = new Size(232, 80);
-            this.richTextBox1.TabIndex = 0;
-            this.richTextBox1.TabStop = false;
-            this.richTextBox1.Text = "";
-            this.richTextBox1.MouseEnter += new EventHandler(richTextBox1_MouseEnter);
-            this.richTextBox1.GotFocus += new EventHandler(richTextBox1_MouseEnter);
-            this.richTextBox1.Click += new EventHandler(richTextBox1_MouseEnter);
+            this.tipTextBox.BackColor = Color.FromArgb(226, 226, 226);
+            this.tipTextBox.BorderStyle = BorderStyle.None;
+            this.tipTextBox.Cursor = Cursors.Default;
+            this.tipTextBox.Dock = DockStyle.Fill;
+            this.tipTextBox.Location = new Point(0, 0);
+            this.tipTextBox.Margin = new Padding(0, 0, 0, 0);
+            this.tipTextBox.Name = "tipTextBox";
+            this.tipTextBox.ReadOnly = true;
+            this.tipTextBox.Size = new Size(232, 80);
+            this.tipTextBox.TabIndex = 0;
+            this.tipTextBox.TabStop = false;
+            this.tipTextBox.Text = "";
+            this.tipTextBox.MouseEnter += new EventHandler(tipTextBox_MouseEnter);
+            this.tipTextBox.GotFocus += new EventHandler(tipTextBox_MouseEnter);
+            this.tipTextBox.Click += new EventHandler(tipTextBox_MouseEnter);
             
-            this.label1.Anchor = AnchorStyles.Right;
-            this.label1.AutoSize = true;
-            this.label1.Font = new Font(System.Drawing.SystemFonts.DefaultFont.FontFamily.ToString(), 9F, FontStyle.Underline, GraphicsUnit.Point, ((byte)(0)));                                                                            
-            this.label1.ForeColor = Color.FromArgb(198, 195, 198);
-            this.label1.Location = new Point(142, 117);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(86, 15);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "WelreRel";
-            this.label1.TextAlign = ContentAlignment.MiddleRight;
-            this.label1.Click += new EventHandler(label1_Click);
+            this.productLinkLabel.Anchor = AnchorStyles.Right;
+            this.productLinkLabel.AutoSize = true;
+            this.productLinkLabel.Font = new Font(System.Drawing.SystemFonts.DefaultFont.FontFamily.ToString(), 9F, FontStyle.Underline, GraphicsUnit.Point, ((byte)(0)));                                                                            
+            this.productLinkLabel.ForeColor = Color.FromArgb(198, 195, 198);
+            this.productLinkLabel.Location = new Point(142, 117);
+            this.productLinkLabel.Name = "productLinkLabel";
+            this.productLinkLabel.Size = new Size(86, 15);
+            this.productLinkLabel.TabIndex = 1;
+            this.productLinkLabel.Text = "WelreRel";
+            this.productLinkLabel.TextAlign = ContentAlignment.MiddleRight;
+            this.productLinkLabel.Click += new EventHandler(productLinkLabel_Click);
             this.label2.AutoSize = true;
             this.label2.Font = new Font(System.Drawing.SystemFonts.DefaultFont.FontFamily.ToString(), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.label2.ForeColor = Color.FromArgb(226, 226, 226);
@@ -186,7 +186,7 @@ namespace VMProgressBar
             this.ControlBox = false;
             this.Controls.Add(this.TopPanel);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.productLinkLabel);
             this.Controls.Add(this.panel1);
             this.FormBorderStyle = FormBorderStyle.None;
             this.Icon = ((Icon)(manager.GetObject("$this.Icon")));
@@ -226,10 +226,10 @@ namespace VMProgressBar
             Font font = new Font(System.Drawing.SystemFonts.DefaultFont.FontFamily.ToString(), 8, FontStyle.Regular);
             Font font1 = new Font(System.Drawing.SystemFonts.DefaultFont.FontFamily.ToString(), 8, FontStyle.Regular);
 
-            this.richTextBox1.SelectionFont = font;            
-            this.richTextBox1.SelectedText = "Do You Know ...\n\n";
-            this.richTextBox1.SelectionFont = font1;
-            this.richTextBox1.SelectedText = str;
+            this.tipTextBox.SelectionFont = font;            
+            this.tipTextBox.SelectedText = "Do You Know ...\n\n";
+            this.tipTextBox.SelectionFont = font1;
+            this.tipTextBox.SelectedText = str;
 
         }
         #endregion
@@ -245,7 +245,7 @@ namespace VMProgressBar
             if (e.Button == MouseButtons.Left)
             {
                 ReleaseCapture();
-                SendMessage((IntPtr)this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
 
@@ -263,7 +263,6 @@ namespace VMProgressBar
                 // position 0 (Restore) and enables the one at position 4 (Maximize) before
                 // showing it.
                 IntPtr hMenu = GetSystemMenu(this.Handle, false);
-                uint uCloseItem = GetMenuItemID(hMenu, 6);
                 uint uRestoreItem = GetMenuItemID(hMenu, 0);
                 uint uMaximizeItem = GetMenuItemID(hMenu, 4);
                 EnableMenuItem(hMenu, uRestoreItem, 0x1);
@@ -272,11 +271,11 @@ namespace VMProgressBar
                 // zero if the menu is dismissed, instead of posting WM_COMMAND. The menu opens at
                 // the form's screen position plus curPos.
                 uint uFlags = 0x0100 ;
-                int iPosition = TrackPopupMenu(hMenu, uFlags, Left + curPos.X, this.Top + curPos.Y, 0, this.Handle, (IntPtr)0); //displaying System Menu and get  
+                int iCommand = TrackPopupMenu(hMenu, uFlags, Left + curPos.X, this.Top + curPos.Y, 0, this.Handle, (IntPtr)0); //displaying System Menu and get  
                 // System command ids fit in the low word, so masking keeps a value such as 0xF060
                 // unchanged while dropping any high bits.
-                iPosition = iPosition & 0xFFFF;
-                int modialog = PostMessage(this.Handle, iPosition, (IntPtr)0, (IntPtr)0); //to know which menu is clicked                
+                iCommand = iCommand & 0xFFFF;
+                PostMessage(this.Handle, iCommand, (IntPtr)0, (IntPtr)0); //to know which menu is clicked                
                 //CommandLists
                 const int SC_CLOSE = 0xF060;
                 const int SC_RESTORE = 0xF120;
@@ -285,7 +284,7 @@ namespace VMProgressBar
 
                 // A zero result from a dismissed menu matches no case and leaves the form as it
                 // is. Choosing maximize puts the window back to Normal.
-                switch (iPosition)
+                switch (iCommand)
                 {
                     case SC_CLOSE:
                         this.Close();
@@ -327,17 +326,17 @@ namespace VMProgressBar
         {
             this.closePicBox.Image = Resources.Close;
         }
-        void label1_Click(object sender, EventArgs e)
+        void productLinkLabel_Click(object sender, EventArgs e)
         {
             // Opens the product page by passing its address to Help.ShowHelp with no parent
             // control.
             Help.ShowHelp(null, "http://www.welrerel.example/products/opmanager?plink=vm-mon");
         }
-        void richTextBox1_MouseEnter(object sender, EventArgs e)
+        void tipTextBox_MouseEnter(object sender, EventArgs e)
         {
             // Wired to MouseEnter, GotFocus and Click, so the caret is hidden each time the user
             // points at, focuses or clicks the read-only box.
-            HideCaret(this.richTextBox1.Handle);
+            HideCaret(this.tipTextBox.Handle);
         }
         #endregion
     }
