@@ -358,7 +358,7 @@ namespace VMMonitor
             }
 
             // sanity checks
-            if (pos < 0 || pos >= 10)
+            if (pos < 0 || pos >= tips.Length)
             {
                 pos = 0;
             }
