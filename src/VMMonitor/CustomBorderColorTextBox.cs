@@ -38,7 +38,6 @@ namespace VMMonitor
         {
             base.OnPaint(e);
             Graphics g = e.Graphics;
-            Pen p = new Pen(borderColor);   
             // This fill runs after base.OnPaint and covers whatever the base drew, so only this
             // method's drawing shows.
             g.FillRectangle(Brushes.White, new Rectangle(0, 0, Width, Height));
@@ -62,7 +61,6 @@ namespace VMMonitor
             // The border is drawn last so that it sits on top of the text.
             ControlPaint.DrawBorder(g, new Rectangle(0, 0, this.Width, this.Height),
                borderColor, ButtonBorderStyle.Solid);
-            p.Dispose();
 
         }
       

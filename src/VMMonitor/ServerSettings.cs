@@ -948,7 +948,6 @@ namespace VMMonitor
 
 			base.OnPaint(e);
 			Graphics g = e.Graphics;
-			Pen p = new Pen(Color.Black);
 
 			GraphicsPath gp = new GraphicsPath();
 
@@ -967,7 +966,6 @@ namespace VMMonitor
 
 			using (Brush b = new SolidBrush(Color.FromArgb(226, 226, 226)))
 				g.FillRectangle(b, new Rectangle(2, 30, this.Width-4, this.Height-90));
-			p.Dispose();
 			gp.Dispose();
 		}
 		
